@@ -1,0 +1,11 @@
+namespace File_Extension
+{
+    /// <summary>
+    /// Declares no fields or methods; it only names a type.
+    /// </summary>
+    class filename
+    {
+
+    }
+
+}
