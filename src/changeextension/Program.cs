@@ -10,7 +10,6 @@ namespace changeextension
             string oldfile = @"D:\Lantevex isb\Foreignsics\tools\Network\ves1\Files\Test\EncryptMe-0.txt";
             string op = Path.GetFileNameWithoutExtension(oldfile);
             Console.WriteLine(op);
-            string f = op + "txt.crypt";
             try
             {
                 // File.Move throws IOException when the target already exists, so a second run
